@@ -1,0 +1,9 @@
+using UIKit;
+using CoreGraphics;
+
+namespace Aurora.Utilities
+{
+	class StringUtils
+	{
+	}
+}

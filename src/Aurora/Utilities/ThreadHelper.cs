@@ -1,0 +1,7 @@
+namespace Aurora.Utilities
+{
+	class ThreadHelper
+	{
+
+	}
+}

@@ -1,0 +1,8 @@
+using UIKit;
+using Foundation;
+using MapKit;
+using CoreLocation;
+
+namespace Aurora_iOS
+{
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using UIKit;
+using Foundation;
+
+
+
+namespace Aurora_iOS
+{
+    public class PickerChangedEventArgs : EventArgs
+    {
+        string selectedValue;
+        public string SelectedValue{
+            set { selectedValue = value; }
+        }
+    }
+
+    public class PickerModel : UIPickerViewModel
+    {
+        readonly IList<string> values = new List<string>();
+
+        public event EventHandler PickerChanged;
+
+        public PickerModel(IList<string> values)
+        {
+            // Stores the caller's list reference.
+            this.values = values;
+        }
+
+        public override void Selected(UIPickerView picker, nint row, nint component)
+        {
+            // The handler is copied first so it cannot become null between the check and the call.
+            EventHandler handler = PickerChanged;
+            if (handler != null)
+            {
+                // Handlers receive no row or value.
+                handler(this, EventArgs.Empty);
+            }
+        }
+    }
+}

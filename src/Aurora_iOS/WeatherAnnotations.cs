@@ -1,0 +1,8 @@
+using Foundation;
+using MapKit;
+using CoreGraphics;
+using UIKit;
+
+namespace Aurora_iOS
+{
+}
