@@ -61,6 +61,7 @@ namespace Aurora_iOS
 
         void LogoutButtonPressed(object sender, EventArgs e)
         {
+            splitView.LoginControl.customerLogin = null;
             ParentViewController.DismissViewController(true, null);
         }
 
@@ -79,14 +80,14 @@ namespace Aurora_iOS
                 if (balances.Length > 0)
                 {
                     AccountBalTxt.Text = "$" + balances[0].AccountBalance.ToString();
-                    CurrentTxt.Text = "$" + balances[0].Amt_0.ToString();
-                    FutureTxt.Text = "$" + balances[0].Amt_FUTURE.ToString();
-                    SixtyToNinetyTxt.Text = "$" + balances[0].Amt_61_90.ToString();
-                    ThirtyToSixtyTxt.Text = "$" + balances[0].Amt_31_60.ToString();
-                    OneToThirtyTxt.Text = "$" + balances[0].Amt_1_30.ToString();
-                    NinetyAndOverTxt.Text = "$" + balances[0].Amt_91_Plus.ToString();
-                    UnappliedCreditsTxt.Text = "$" + balances[0].Amt_Unapplied.ToString();
-                    PrepaidCreditsTxt.Text = "$" + balances[0].Amt_Prepaid.ToString();
+                    CurrentTxt.Text = "$" + balances[0].Current.ToString();
+                    FutureTxt.Text = "$" + balances[0].Future.ToString();
+                    SixtyToNinetyTxt.Text = "$" + balances[0].SixtyOneToNinety.ToString();
+                    ThirtyToSixtyTxt.Text = "$" + balances[0].ThirtyOneToSixty.ToString();
+                    OneToThirtyTxt.Text = "$" + balances[0].OneToThirty.ToString();
+                    NinetyAndOverTxt.Text = "$" + balances[0].NinetyAndOver.ToString();
+                    UnappliedCreditsTxt.Text = "$" + balances[0].Credits.ToString();
+                    PrepaidCreditsTxt.Text = "$" + balances[0].Prepay.ToString();
                     CustomerNameTxt.Text = splitView.CustomerLogin.CustomerName;
                 }
             }

@@ -28,12 +28,15 @@ namespace Aurora_iOS
             splitView = split;
         }       
 
+        public override void ViewDidLoad()
+        {
+            ReturnToListButton.TouchUpInside += ReturnToInvoiceListCtrl;
+        }
+
         public override void ViewWillAppear(bool animated)
         {
             InvoiceIdTxt.Text = "";
             DateTxt.Text = "";
-            
-            ReturnToListButton.TouchUpInside += ReturnToInvoiceListCtrl;
            
             _client = new Aurora_iOS.XGMobileService.TelbeniaHandheldManagerClient();
             _client.GetMobileInvoiceByGuidsCompleted += ClientOnGetMobileInvoiceByGuidsCompleted;
@@ -77,7 +80,7 @@ namespace Aurora_iOS
                     InvoiceItemTable.Source = new InvoiceItemsListSource(this);
 
                     //read the values from our datarows to update our text on the invoice header
-                    InvoiceIdTxt.Text = selectedInvoice.InvoiceNumber;
+                    InvoiceIdTxt.Text = selectedInvoice.InvoiceNumber.ToString();
                     DateTxt.Text = selectedInvoice.InvoiceDate.ToShortDateString();
                     InvoiceTotalTxt.Text = "$" + selectedInvoice.InvoiceTotal.ToString();
                     InvoiceBalanceTxt.Text = "$" + selectedInvoice.Balance.ToString();
@@ -182,6 +185,19 @@ namespace Aurora_iOS
         {
             cellIdentifier = "InvoiceItemCell";
             invoiceDataCtrl = invoiceData;
+        }
+
+        public override nint RowsInSection(UITableView tableview, nint section)
+        {
+            return invoiceDataCtrl.invoiceItemsList.Count;
+        }
+
+        public override UITableViewCell GetCell(UITableView tableView, NSIndexPath indexPath)
+        {
+            var item = invoiceDataCtrl.invoiceItemsList[(int)indexPath.Row];
+            var cell = tableView.DequeueReusableCell(cellIdentifier) ?? new UITableViewCell(UITableViewCellStyle.Default, cellIdentifier);
+            cell.TextLabel.Text = item.ProductName + "   " + item.Quantity + " x $" + item.Price + "   $" + item.Subtotal;
+            return cell;
         }
         
         public override void RowSelected(UITableView tableView, NSIndexPath indexPath)

@@ -16,8 +16,8 @@ namespace Aurora_iOS
         public SplitViewController splitView;
         public TelbeniaHandheldManagerClient _client;
         public List<TelbeniaInvoiceListDto> invoicesList;
-        int selectedPage;
-        int invoicesPerPage;
+        public int selectedPage;
+        public int invoicesPerPage;
         bool pageIncrementing;
         bool pageDecrementing;
         Task LoadingTask { set; get; }
@@ -30,6 +30,12 @@ namespace Aurora_iOS
         public void Init(SplitViewController split)
         {
             splitView = split;
+        }
+
+        public override void ViewDidLoad()
+        {
+            PrevInvPage.TouchUpInside += PrevInvoiceBtnPressed;
+            NextInvPage.TouchUpInside += NextInvoiceBtnPressed;
         }
 
         private void NextInvoiceBtnPressed(object sender, EventArgs e)
@@ -67,9 +73,6 @@ namespace Aurora_iOS
             selectedPage = 0;
             invoicesPerPage = 50;
             InvoiceListTable.Source = new InvoiceListSource(this);
-
-            PrevInvPage.TouchUpInside += PrevInvoiceBtnPressed;
-            NextInvPage.TouchUpInside += NextInvoiceBtnPressed;
 
             _client = new Aurora_iOS.XGMobileService.TelbeniaHandheldManagerClient();
             _client.GetInvoiceListCompleted += ClientOnGetInvoiceListCompleted;
@@ -232,11 +235,31 @@ namespace Aurora_iOS
             invoiceCtrl = invoice;
         }
 
+        //the first invoice of our selected page
+        int PageStart
+        {
+            get { return invoiceCtrl.selectedPage * invoiceCtrl.invoicesPerPage; }
+        }
+
+        public override nint RowsInSection(UITableView tableview, nint section)
+        {
+            return Math.Min(invoiceCtrl.invoicesPerPage, invoiceCtrl.invoicesList.Count - PageStart);
+        }
+
+        public override UITableViewCell GetCell(UITableView tableView, NSIndexPath indexPath)
+        {
+            var invoice = invoiceCtrl.invoicesList[PageStart + (int)indexPath.Row];
+            var cell = tableView.DequeueReusableCell(cellIdentifier) ?? new UITableViewCell(UITableViewCellStyle.Default, cellIdentifier);
+            cell.TextLabel.Text = invoice.InvoiceNumber + "   " + invoice.InvoiceDate.ToShortDateString() + "   $" + invoice.InvoiceTotal + "   $" + invoice.Balance;
+            return cell;
+        }
+
         public override void RowSelected(UITableView tableView, NSIndexPath indexPath)
         {
-            var row = (int)indexPath.Row;
+            var row = PageStart + (int)indexPath.Row;
             //set our selected invoice here when clicked, just send it to the invoices ctrl
             invoiceCtrl.splitView.SetInvoiceGuid(invoiceCtrl.invoicesList[row].InvoiceGuid);
+            ((AccountInvoiceDataController)invoiceCtrl.splitView.LoginControl.InvoiceDataController.TopViewController).selectedInvoice = invoiceCtrl.invoicesList[row];
             invoiceCtrl.splitView.PresentViewController(invoiceCtrl.splitView.LoginControl.InvoiceDataController, true, null);
         }
     }

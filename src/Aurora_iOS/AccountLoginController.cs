@@ -21,6 +21,8 @@ namespace Aurora_iOS
         private bool SHORTCUT_LOGIN = false;
         public SplitViewController splitView;
         public PortalAccountListDto customerLogin;
+        public UINavigationController InvoiceDataController;
+        public UINavigationController StatementViewController;
                 
         public AccountLoginController(IntPtr handle) : base(handle)
         {

@@ -32,6 +32,11 @@ namespace Aurora_iOS
             splitView = split;
         }
 
+        public override void ViewDidLoad()
+        {
+            ReturnBtn.TouchUpInside += ReturnBtnPressed;
+        }
+
         private void ReturnBtnPressed(object sender, EventArgs e)
         {
             ParentViewController.ParentViewController.DismissViewController(true, null);
@@ -42,8 +47,6 @@ namespace Aurora_iOS
             documentFile = new List<byte>();
             fileStreamIndex = 0;
             maxPacketSize = 50000;
-
-            ReturnBtn.TouchUpInside += ReturnBtnPressed;
 
             _client = new Aurora_iOS.XGMobileService.TelbeniaHandheldManagerClient();
             _client.GetFileStreamStorageCompleted += ClientOnGetFileStreamStorageCompleted;
@@ -80,10 +83,10 @@ namespace Aurora_iOS
             else
             {
                 //if we still have more files to get, take what we have and add it to our document
-                if (statementFileData.Result.Bytes.Length == maxPacketSize)
+                if (statementFileData.Result.StorageFile.Length == maxPacketSize)
                 {
                     //read data into the bytes list
-                    foreach(byte fileByte in statementFileData.Result.Bytes)
+                    foreach(byte fileByte in statementFileData.Result.StorageFile)
                     {
                         documentFile.Add(fileByte);
                     }
@@ -95,7 +98,7 @@ namespace Aurora_iOS
                 else
                 {
                     //read our last data into the bytes list
-                    foreach (byte fileByte in statementFileData.Result.Bytes)
+                    foreach (byte fileByte in statementFileData.Result.StorageFile)
                     {
                         documentFile.Add(fileByte);
                     }

@@ -119,11 +119,24 @@ namespace Aurora_iOS
             cellIdentifier = "StatementCell";
             statementsCtrl = statements;
         }
+
+        public override nint RowsInSection(UITableView tableview, nint section)
+        {
+            return statementsCtrl.statementsList.Count;
+        }
+
+        public override UITableViewCell GetCell(UITableView tableView, NSIndexPath indexPath)
+        {
+            var statement = statementsCtrl.statementsList[(int)indexPath.Row];
+            var cell = tableView.DequeueReusableCell(cellIdentifier) ?? new UITableViewCell(UITableViewCellStyle.Default, cellIdentifier);
+            cell.TextLabel.Text = statement.StatementDate.ToShortDateString() + "   $" + statement.EndingBalance;
+            return cell;
+        }
         
         public override void RowSelected(UITableView tableView, NSIndexPath indexPath)
         {
             var row = (int)indexPath.Row;
-            statementsCtrl.splitView.SetStatementReportGuid(statementsCtrl.statementsList[row].ReportGuid);
+            statementsCtrl.splitView.SetStatementReportGuid(statementsCtrl.statementsList[row].PdfStorageGuid);
             statementsCtrl.splitView.PresentViewController(statementsCtrl.splitView.LoginControl.StatementViewController, true, null);
         }
     }

@@ -477,6 +477,178 @@ namespace Aurora_iOS.TelbeniaHandheldManager {
             }
         }
         
+        Telbenia.Dto.InventoryTaskSimpleDto[] ITelbeniaHandheldManager.EndGetSimpleInventoryTaskList(System.IAsyncResult result) {
+            return base.Channel.EndGetSimpleInventoryTaskList(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginServiceTest(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginServiceTest(callback, asyncState);
+        }
+        
+        string ITelbeniaHandheldManager.EndServiceTest(System.IAsyncResult result) {
+            return base.Channel.EndServiceTest(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginGetEmployeeByRegisterLogin(int employeeId, int pinCode, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetEmployeeByRegisterLogin(employeeId, pinCode, callback, asyncState);
+        }
+        
+        Telbenia.Dto.EmployeeDto ITelbeniaHandheldManager.EndGetEmployeeByRegisterLogin(System.IAsyncResult result) {
+            return base.Channel.EndGetEmployeeByRegisterLogin(result);
+        }
+        
+        Telbenia.Dto.ItemListDto[] ITelbeniaHandheldManager.EndGetItemListByGTIN(System.IAsyncResult result) {
+            return base.Channel.EndGetItemListByGTIN(result);
+        }
+        
+        Telbenia.Dto.HandheldExportTaskItemDto[] ITelbeniaHandheldManager.EndHandheldExportTaskSession(System.IAsyncResult result) {
+            return base.Channel.EndHandheldExportTaskSession(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginSyncItemsHandheld(System.DateTime lastSyncDate, int pagingSize, int startRow, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSyncItemsHandheld(lastSyncDate, pagingSize, startRow, callback, asyncState);
+        }
+        
+        Telbenia.Dto.HandheldItemDto[] ITelbeniaHandheldManager.EndSyncItemsHandheld(System.IAsyncResult result) {
+            return base.Channel.EndSyncItemsHandheld(result);
+        }
+        
+        Telbenia.Dto.EnterpriseAppItemListDto[] ITelbeniaHandheldManager.EndGetMobileItemsByClass(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileItemsByClass(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginGetMobileItems(System.DateTime lastSyncDate, int pagingSize, int startRow, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMobileItems(lastSyncDate, pagingSize, startRow, callback, asyncState);
+        }
+        
+        Telbenia.Dto.EnterpriseAppItemListDto[] ITelbeniaHandheldManager.EndGetMobileItems(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileItems(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginGetMobileLocations(int pagingSize, int startRow, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMobileLocations(pagingSize, startRow, callback, asyncState);
+        }
+        
+        Telbenia.Dto.EnterpriseAppLocationListDto[] ITelbeniaHandheldManager.EndGetMobileLocations(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileLocations(result);
+        }
+        
+        Telbenia.Dto.EnterpriseAppTruckListDto[] ITelbeniaHandheldManager.EndGetMobileTrucksList(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileTrucksList(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginGetMobileSalesTaxList(string state, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMobileSalesTaxList(state, callback, asyncState);
+        }
+        
+        Telbenia.Dto.TaxListDto[] ITelbeniaHandheldManager.EndGetMobileSalesTaxList(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileSalesTaxList(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginGetMobileDefaultSalesTaxItems(int pagingSize, int startRow, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMobileDefaultSalesTaxItems(pagingSize, startRow, callback, asyncState);
+        }
+        
+        Telbenia.Dto.DefaultSalesTaxListDto[] ITelbeniaHandheldManager.EndGetMobileDefaultSalesTaxItems(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileDefaultSalesTaxItems(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginGetMobileCustomerList(int pagingSize, int startRow, System.DateTime lastSyncDate, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMobileCustomerList(pagingSize, startRow, lastSyncDate, callback, asyncState);
+        }
+        
+        Telbenia.Dto.CustomerList[] ITelbeniaHandheldManager.EndGetMobileCustomerList(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileCustomerList(result);
+        }
+        
+        Telbenia.Dto.ItemPriceDto[] ITelbeniaHandheldManager.EndGetItemPriceByGuid(System.IAsyncResult result) {
+            return base.Channel.EndGetItemPriceByGuid(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginGetMobileFuelContractList(System.DateTime checkDate, int pagingSize, int startRow, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMobileFuelContractList(checkDate, pagingSize, startRow, callback, asyncState);
+        }
+        
+        Telbenia.Dto.EnterpriseFuelContractListDto[] ITelbeniaHandheldManager.EndGetMobileFuelContractList(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileFuelContractList(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginGetMobileFuelContractPartnerList(System.DateTime checkDate, int pagingSize, int startRow, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMobileFuelContractPartnerList(checkDate, pagingSize, startRow, callback, asyncState);
+        }
+        
+        Telbenia.Dto.EnterpriseFuelContractPartnerListDto[] ITelbeniaHandheldManager.EndGetMobileFuelContractPartnerList(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileFuelContractPartnerList(result);
+        }
+        
+        int ITelbeniaHandheldManager.EndStoreFuelSaleMobileTransaction(System.IAsyncResult result) {
+            return base.Channel.EndStoreFuelSaleMobileTransaction(result);
+        }
+        
+        int ITelbeniaHandheldManager.EndStoreFuelSaleMobileTransItem(System.IAsyncResult result) {
+            return base.Channel.EndStoreFuelSaleMobileTransItem(result);
+        }
+        
+        int ITelbeniaHandheldManager.EndStoreMobileTransactionPODRecord(System.IAsyncResult result) {
+            return base.Channel.EndStoreMobileTransactionPODRecord(result);
+        }
+        
+        Telbenia.Dto.MobileTransactionListDto[] ITelbeniaHandheldManager.EndGetMobileTransactionsList(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileTransactionsList(result);
+        }
+        
+        Telbenia.Dto.MobileTransactionInfo ITelbeniaHandheldManager.EndGetMobileTransactionsByGuid(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileTransactionsByGuid(result);
+        }
+        
+        int ITelbeniaHandheldManager.EndSetMobileTransactionProcessed(System.IAsyncResult result) {
+            return base.Channel.EndSetMobileTransactionProcessed(result);
+        }
+        
+        int ITelbeniaHandheldManager.EndUpdateFuelSaleMTransItems(System.IAsyncResult result) {
+            return base.Channel.EndUpdateFuelSaleMTransItems(result);
+        }
+        
+        int ITelbeniaHandheldManager.EndUpdateFuelSaleMTransaction(System.IAsyncResult result) {
+            return base.Channel.EndUpdateFuelSaleMTransaction(result);
+        }
+        
+        int ITelbeniaHandheldManager.EndStoreMobileFuelSaleTransaction(System.IAsyncResult result) {
+            return base.Channel.EndStoreMobileFuelSaleTransaction(result);
+        }
+        
+        int ITelbeniaHandheldManager.EndStoreMobileFuelSaleTransactionItem(System.IAsyncResult result) {
+            return base.Channel.EndStoreMobileFuelSaleTransactionItem(result);
+        }
+        
+        System.IAsyncResult ITelbeniaHandheldManager.BeginGetMobileCustomerByLogin(string name, string pw, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetMobileCustomerByLogin(name, pw, callback, asyncState);
+        }
+        
+        Telbenia.Dto.PortalLoginInfoDto ITelbeniaHandheldManager.EndGetMobileCustomerByLogin(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileCustomerByLogin(result);
+        }
+        
+        Telbenia.Dto.TelbeniaInvoiceInfoDto ITelbeniaHandheldManager.EndGetMobileInvoiceByGuids(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileInvoiceByGuids(result);
+        }
+        
+        Telbenia.Dto.TelbeniaInvoiceListDto[] ITelbeniaHandheldManager.EndGetInvoiceList(System.IAsyncResult result) {
+            return base.Channel.EndGetInvoiceList(result);
+        }
+        
+        Telbenia.Dto.MobileAgedBalancesListDto[] ITelbeniaHandheldManager.EndGetMobileAgedBalances(System.IAsyncResult result) {
+            return base.Channel.EndGetMobileAgedBalances(result);
+        }
+        
+        Telbenia.Dto.FileStreamStorageDto[] ITelbeniaHandheldManager.EndGetFileStreamStorage(System.IAsyncResult result) {
+            return base.Channel.EndGetFileStreamStorage(result);
+        }
+        
+        Telbenia.Dto.SimpleStatementDto[] ITelbeniaHandheldManager.EndGetStatementList(System.IAsyncResult result) {
+            return base.Channel.EndGetStatementList(result);
+        }
+        
         private void OnGetSimpleInventoryTaskListCompleted(object state) {
         }
         

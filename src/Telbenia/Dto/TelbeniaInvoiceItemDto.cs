@@ -93,6 +93,8 @@ namespace Telbenia.Dto
 
         private string PriceUomNameField;
 
+        private string ProductLotUsedGuidField;
+
         private string ProductNameField;
 
         private string QtyUomNameField;
@@ -1074,6 +1076,29 @@ namespace Telbenia.Dto
                     this.PriceUomNameField = value;
 
                     this.RaisePropertyChanged("PriceUomName");
+
+                }
+
+            }
+
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ProductLotUsedGuid {
+
+            get {
+
+                return this.ProductLotUsedGuidField;
+
+            }
+
+            set {
+
+                if ((object.ReferenceEquals(this.ProductLotUsedGuidField, value) != true)) {
+
+                    this.ProductLotUsedGuidField = value;
+
+                    this.RaisePropertyChanged("ProductLotUsedGuid");
 
                 }
 
