@@ -157,8 +157,12 @@ namespace UIKit
                         var tabBar = OnScreen(Top).OfType<UITabBarController>().FirstOrDefault();
                         if (tabBar != null && words.Length == 2)
                         {
-                            tabBar.SelectedIndex = int.Parse(words[1]);
-                            Appear(tabBar.OnScreen.First());
+                            var tab = int.Parse(words[1]);
+                            if (tab != tabBar.SelectedIndex)
+                            {
+                                tabBar.SelectedIndex = tab;
+                                Appear(tabBar.OnScreen.First());
+                            }
                             return;
                         }
                         break;
@@ -177,7 +181,7 @@ namespace UIKit
                             control.SendActionForControlEvents(UIControlEvent.TouchUpInside);
                         else if (words[0] == "type" && outlet is UITextField field)
                             field.Text = words.Length > 2 ? words[2] : "";
-                        else if (words[0] == "select" && outlet is UITableView table && words.Length == 3)
+                        else if (words[0] == "select" && outlet is UITableView table && words.Length == 3 && table.Shows(int.Parse(words[2])))
                             table.Source.RowSelected(table, NSIndexPath.FromRowSection(long.Parse(words[2]), 0));
                         else
                             break;

@@ -290,6 +290,8 @@ namespace UIKit
             rows = texts.ToArray();
         }
 
+        internal bool Shows(int row) => Source != null && row >= 0 && row < rows.Length;
+
         public UITableViewCell DequeueReusableCell(string identifier) => null;
 
         public void ScrollToNearestSelectedRow(UITableViewScrollPosition position, bool animated)

@@ -28,8 +28,12 @@ namespace Aurora.Tests
     // each job from the start: the app's Main on the device, touches on standard input
     public class AccountJobsTests : IClassFixture<AccountServer>
     {
-        static readonly string[] Alice = { "type UserNameText alice", "type UserPasswordText alice2026", "tap LoginButton", "wait 3" };
-        static readonly string[] AliceOnPage2 = Alice.Concat(new[] { "tab 1", "wait 2", "tap NextInvPage" }).ToArray();
+        static readonly string[] AliceOnPage2 = LoggedIn("alice", "alice2026", "tab 1", "wait 2", "tap NextInvPage");
+
+        static string[] LoggedIn(string name, string password, params string[] touches)
+        {
+            return new[] { "type UserNameText " + name, "type UserPasswordText " + password, "tap LoginButton", "wait 3" }.Concat(touches).ToArray();
+        }
 
         static string Run(params string[] touches)
         {
@@ -57,7 +61,7 @@ namespace Aurora.Tests
 
         static string[] Login(string name, string password, params string[] touches)
         {
-            return Shown(Run(new[] { "type UserNameText " + name, "type UserPasswordText " + password, "tap LoginButton", "wait 3" }.Concat(touches).ToArray()));
+            return Shown(Run(LoggedIn(name, password, touches)));
         }
 
         const string LoginScreen = "SplitViewController\n  AccountLoginController\n    LoginButton\n    MainView\n    UserNameText: \n    UserPasswordText: \n";
