@@ -18,7 +18,6 @@ namespace Aurora.Tests
         public AccountServer()
         {
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
-            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             host = TelbeniaMobileService.Program.Start(new DateTime(2026, 12, 1));
         }
 
@@ -39,6 +38,7 @@ namespace Aurora.Tests
         {
             var output = new StringWriter();
             var console = Console.Out;
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             Console.SetIn(new StringReader(string.Join("\n", touches)));
             Console.SetOut(output);
             try
