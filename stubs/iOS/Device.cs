@@ -136,9 +136,10 @@ namespace UIKit
             var words = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0)
                 return;
-            if (words[0] == "wait" && words.Length == 2)
+            int number = -1;
+            if (words[0] == "wait" && words.Length == 2 && double.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out var seconds))
             {
-                Thread.Sleep(TimeSpan.FromSeconds(double.Parse(words[1], CultureInfo.InvariantCulture)));
+                Thread.Sleep(TimeSpan.FromSeconds(seconds));
                 return;
             }
             lock (Screen)
@@ -155,12 +156,11 @@ namespace UIKit
                         return;
                     case "tab":
                         var tabBar = OnScreen(Top).OfType<UITabBarController>().FirstOrDefault();
-                        if (tabBar != null && words.Length == 2)
+                        if (tabBar != null && words.Length == 2 && int.TryParse(words[1], out number) && number >= 0 && number < tabBar.ViewControllers.Length)
                         {
-                            var tab = int.Parse(words[1]);
-                            if (tab != tabBar.SelectedIndex)
+                            if (number != tabBar.SelectedIndex)
                             {
-                                tabBar.SelectedIndex = tab;
+                                tabBar.SelectedIndex = number;
                                 Appear(tabBar.OnScreen.First());
                             }
                             return;
@@ -181,8 +181,8 @@ namespace UIKit
                             control.SendActionForControlEvents(UIControlEvent.TouchUpInside);
                         else if (words[0] == "type" && outlet is UITextField field)
                             field.Text = words.Length > 2 ? words[2] : "";
-                        else if (words[0] == "select" && outlet is UITableView table && words.Length == 3 && table.Shows(int.Parse(words[2])))
-                            table.Source.RowSelected(table, NSIndexPath.FromRowSection(long.Parse(words[2]), 0));
+                        else if (words[0] == "select" && outlet is UITableView table && words.Length == 3 && int.TryParse(words[2], out number) && table.Shows(number))
+                            table.Source.RowSelected(table, NSIndexPath.FromRowSection(number, 0));
                         else
                             break;
                         return;
