@@ -53,10 +53,7 @@ namespace Foundation
     {
         public NSUrl(string url)
         {
-            AbsoluteString = url;
         }
-
-        public string AbsoluteString { get; }
     }
 
     public class NSBundle : NSObject

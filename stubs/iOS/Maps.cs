@@ -9,12 +9,6 @@ namespace CoreLocation
 {
     public struct CLLocationCoordinate2D
     {
-        public CLLocationCoordinate2D(double latitude, double longitude)
-        {
-            Latitude = latitude;
-            Longitude = longitude;
-        }
-
         public double Latitude { get; set; }
 
         public double Longitude { get; set; }
@@ -31,7 +25,6 @@ namespace MapKit
 {
     public interface IMKAnnotation
     {
-        CLLocationCoordinate2D Coordinate { get; }
     }
 
     public class MKPointAnnotation : NSObject, IMKAnnotation

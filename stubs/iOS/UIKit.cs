@@ -186,7 +186,6 @@ namespace UIKit
 
     public class UITextView : UIView
     {
-        public string Text { get; set; } = "";
     }
 
     public class UILabel : UIView
