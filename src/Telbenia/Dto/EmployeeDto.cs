@@ -18,6 +18,12 @@ namespace Telbenia.Dto {
         
         private decimal DefaultAppPriceField;
         
+        private System.Guid DefaultPriceLevelGuidField;
+        
+        private System.Guid DefaultTaxGuidField;
+        
+        private System.Guid EmployeeGuidField;
+        
         private int EmployeeIdField;
         
         private string EmployeeNameField;
@@ -29,6 +35,8 @@ namespace Telbenia.Dto {
         private string LastNameField;
         
         private string LocationCompanyNameField;
+        
+        private System.Guid LocationGuidField;
         
         private string LocationNameField;
         
@@ -50,12 +58,17 @@ namespace Telbenia.Dto {
         
         private string TitleField;
         
+        private System.Guid WarehouseGuidField;
+        
         private int WarehouseIdField;
         
         private string WarehouseNameField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccountingCode {
+            get {
+                return this.AccountingCodeField;
+            }
             set {
                 this.AccountingCodeField = value;
             }
@@ -63,6 +76,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccountingExportPath {
+            get {
+                return this.AccountingExportPathField;
+            }
             set {
                 this.AccountingExportPathField = value;
             }
@@ -70,6 +86,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Administrator {
+            get {
+                return this.AdministratorField;
+            }
             set {
                 this.AdministratorField = value;
             }
@@ -77,6 +96,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Applicator {
+            get {
+                return this.ApplicatorField;
+            }
             set {
                 this.ApplicatorField = value;
             }
@@ -84,6 +106,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal DefaultAppPrice {
+            get {
+                return this.DefaultAppPriceField;
+            }
             set {
                 this.DefaultAppPriceField = value;
             }
@@ -91,24 +116,39 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid DefaultPriceLevelGuid {
+            get {
+                return this.DefaultPriceLevelGuidField;
+            }
             set {
+                this.DefaultPriceLevelGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid DefaultTaxGuid {
+            get {
+                return this.DefaultTaxGuidField;
+            }
             set {
+                this.DefaultTaxGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid EmployeeGuid {
+            get {
+                return this.EmployeeGuidField;
+            }
             set {
+                this.EmployeeGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int EmployeeId {
+            get {
+                return this.EmployeeIdField;
+            }
             set {
                 this.EmployeeIdField = value;
             }
@@ -116,6 +156,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string EmployeeName {
+            get {
+                return this.EmployeeNameField;
+            }
             set {
                 this.EmployeeNameField = value;
             }
@@ -123,6 +166,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string FirstName {
+            get {
+                return this.FirstNameField;
+            }
             set {
                 this.FirstNameField = value;
             }
@@ -130,6 +176,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string FullEmployeeName {
+            get {
+                return this.FullEmployeeNameField;
+            }
             set {
                 this.FullEmployeeNameField = value;
             }
@@ -137,6 +186,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string LastName {
+            get {
+                return this.LastNameField;
+            }
             set {
                 this.LastNameField = value;
             }
@@ -144,6 +196,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string LocationCompanyName {
+            get {
+                return this.LocationCompanyNameField;
+            }
             set {
                 this.LocationCompanyNameField = value;
             }
@@ -151,12 +206,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid LocationGuid {
+            get {
+                return this.LocationGuidField;
+            }
             set {
+                this.LocationGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string LocationName {
+            get {
+                return this.LocationNameField;
+            }
             set {
                 this.LocationNameField = value;
             }
@@ -164,6 +226,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public short LocationType {
+            get {
+                return this.LocationTypeField;
+            }
             set {
                 this.LocationTypeField = value;
             }
@@ -171,6 +236,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string MiddleName {
+            get {
+                return this.MiddleNameField;
+            }
             set {
                 this.MiddleNameField = value;
             }
@@ -178,6 +246,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int MobilePermissionsMask {
+            get {
+                return this.MobilePermissionsMaskField;
+            }
             set {
                 this.MobilePermissionsMaskField = value;
             }
@@ -185,6 +256,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string PinCode {
+            get {
+                return this.PinCodeField;
+            }
             set {
                 this.PinCodeField = value;
             }
@@ -192,6 +266,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Pw {
+            get {
+                return this.PwField;
+            }
             set {
                 this.PwField = value;
             }
@@ -199,6 +276,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ReferenceId {
+            get {
+                return this.ReferenceIdField;
+            }
             set {
                 this.ReferenceIdField = value;
             }
@@ -206,6 +286,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int Signature {
+            get {
+                return this.SignatureField;
+            }
             set {
                 this.SignatureField = value;
             }
@@ -213,6 +296,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Suffix {
+            get {
+                return this.SuffixField;
+            }
             set {
                 this.SuffixField = value;
             }
@@ -220,6 +306,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Title {
+            get {
+                return this.TitleField;
+            }
             set {
                 this.TitleField = value;
             }
@@ -227,12 +316,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid WarehouseGuid {
+            get {
+                return this.WarehouseGuidField;
+            }
             set {
+                this.WarehouseGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int WarehouseId {
+            get {
+                return this.WarehouseIdField;
+            }
             set {
                 this.WarehouseIdField = value;
             }
@@ -240,6 +336,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string WarehouseName {
+            get {
+                return this.WarehouseNameField;
+            }
             set {
                 this.WarehouseNameField = value;
             }

@@ -28,6 +28,8 @@ namespace Telbenia.Dto {
         
         private bool IsDeletedField;
         
+        private System.Guid ItemGuidField;
+        
         private string PriceField;
         
         private string SubClassNameField;
@@ -36,6 +38,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccountCode {
+            get {
+                return this.AccountCodeField;
+            }
             set {
                 this.AccountCodeField = value;
             }
@@ -43,6 +48,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool AlwaysPromptForPrice {
+            get {
+                return this.AlwaysPromptForPriceField;
+            }
             set {
                 this.AlwaysPromptForPriceField = value;
             }
@@ -50,6 +58,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string DOT_UN {
+            get {
+                return this.DOT_UNField;
+            }
             set {
                 this.DOT_UNField = value;
             }
@@ -57,6 +68,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string FullItemName {
+            get {
+                return this.FullItemNameField;
+            }
             set {
                 this.FullItemNameField = value;
             }
@@ -64,6 +78,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN {
+            get {
+                return this.GTINField;
+            }
             set {
                 this.GTINField = value;
             }
@@ -71,6 +88,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN2 {
+            get {
+                return this.GTIN2Field;
+            }
             set {
                 this.GTIN2Field = value;
             }
@@ -78,6 +98,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN3 {
+            get {
+                return this.GTIN3Field;
+            }
             set {
                 this.GTIN3Field = value;
             }
@@ -85,6 +108,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN4 {
+            get {
+                return this.GTIN4Field;
+            }
             set {
                 this.GTIN4Field = value;
             }
@@ -92,6 +118,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN5 {
+            get {
+                return this.GTIN5Field;
+            }
             set {
                 this.GTIN5Field = value;
             }
@@ -99,6 +128,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDeleted {
+            get {
+                return this.IsDeletedField;
+            }
             set {
                 this.IsDeletedField = value;
             }
@@ -106,12 +138,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid ItemGuid {
+            get {
+                return this.ItemGuidField;
+            }
             set {
+                this.ItemGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Price {
+            get {
+                return this.PriceField;
+            }
             set {
                 this.PriceField = value;
             }
@@ -119,6 +158,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string SubClassName {
+            get {
+                return this.SubClassNameField;
+            }
             set {
                 this.SubClassNameField = value;
             }
@@ -126,6 +168,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Taxable {
+            get {
+                return this.TaxableField;
+            }
             set {
                 this.TaxableField = value;
             }

@@ -22,6 +22,8 @@ namespace Telbenia.Dto {
         
         private double LatField;
         
+        private System.Guid LocationGuidField;
+        
         private double LonField;
         
         private string NameField;
@@ -36,6 +38,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccountingCode {
+            get {
+                return this.AccountingCodeField;
+            }
             set {
                 this.AccountingCodeField = value;
             }
@@ -43,6 +48,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AddressLine1 {
+            get {
+                return this.AddressLine1Field;
+            }
             set {
                 this.AddressLine1Field = value;
             }
@@ -50,6 +58,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AddressLine2 {
+            get {
+                return this.AddressLine2Field;
+            }
             set {
                 this.AddressLine2Field = value;
             }
@@ -57,6 +68,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string City {
+            get {
+                return this.CityField;
+            }
             set {
                 this.CityField = value;
             }
@@ -64,6 +78,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Email {
+            get {
+                return this.EmailField;
+            }
             set {
                 this.EmailField = value;
             }
@@ -71,6 +88,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Fax {
+            get {
+                return this.FaxField;
+            }
             set {
                 this.FaxField = value;
             }
@@ -78,6 +98,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public double Lat {
+            get {
+                return this.LatField;
+            }
             set {
                 this.LatField = value;
             }
@@ -85,12 +108,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid LocationGuid {
+            get {
+                return this.LocationGuidField;
+            }
             set {
+                this.LocationGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public double Lon {
+            get {
+                return this.LonField;
+            }
             set {
                 this.LonField = value;
             }
@@ -98,6 +128,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Name {
+            get {
+                return this.NameField;
+            }
             set {
                 this.NameField = value;
             }
@@ -105,6 +138,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Phone1 {
+            get {
+                return this.Phone1Field;
+            }
             set {
                 this.Phone1Field = value;
             }
@@ -112,6 +148,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Phone2 {
+            get {
+                return this.Phone2Field;
+            }
             set {
                 this.Phone2Field = value;
             }
@@ -119,6 +158,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string State {
+            get {
+                return this.StateField;
+            }
             set {
                 this.StateField = value;
             }
@@ -126,6 +168,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ZIP {
+            get {
+                return this.ZIPField;
+            }
             set {
                 this.ZIPField = value;
             }

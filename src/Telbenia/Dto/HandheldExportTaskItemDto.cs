@@ -8,16 +8,25 @@ namespace Telbenia.Dto {
     [System.Runtime.Serialization.DataContractAttribute(Name="HandheldExportTaskItemDto", Namespace="http://schemas.datacontract.org/2004/07/Telbenia.Dto")]
     public class HandheldExportTaskItemDto {
         
+        private System.Guid ItemGuidField;
+        
         private double QtyField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid ItemGuid {
+            get {
+                return this.ItemGuidField;
+            }
             set {
+                this.ItemGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public double Qty {
+            get {
+                return this.QtyField;
+            }
             set {
                 this.QtyField = value;
             }

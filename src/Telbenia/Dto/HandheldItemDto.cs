@@ -24,8 +24,13 @@ namespace Telbenia.Dto {
         
         private bool IsDeletedField;
         
+        private System.Guid ItemGuidField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccountCode {
+            get {
+                return this.AccountCodeField;
+            }
             set {
                 this.AccountCodeField = value;
             }
@@ -33,6 +38,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string FullItemName {
+            get {
+                return this.FullItemNameField;
+            }
             set {
                 this.FullItemNameField = value;
             }
@@ -40,6 +48,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN {
+            get {
+                return this.GTINField;
+            }
             set {
                 this.GTINField = value;
             }
@@ -47,6 +58,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN2 {
+            get {
+                return this.GTIN2Field;
+            }
             set {
                 this.GTIN2Field = value;
             }
@@ -54,6 +68,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN3 {
+            get {
+                return this.GTIN3Field;
+            }
             set {
                 this.GTIN3Field = value;
             }
@@ -61,6 +78,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN4 {
+            get {
+                return this.GTIN4Field;
+            }
             set {
                 this.GTIN4Field = value;
             }
@@ -68,6 +88,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN5 {
+            get {
+                return this.GTIN5Field;
+            }
             set {
                 this.GTIN5Field = value;
             }
@@ -75,6 +98,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDeleted {
+            get {
+                return this.IsDeletedField;
+            }
             set {
                 this.IsDeletedField = value;
             }
@@ -82,7 +108,11 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid ItemGuid {
+            get {
+                return this.ItemGuidField;
+            }
             set {
+                this.ItemGuidField = value;
             }
         }
     }

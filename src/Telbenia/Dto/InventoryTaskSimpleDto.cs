@@ -12,6 +12,8 @@ namespace Telbenia.Dto {
         
         private int ApprovalLevelField;
         
+        private System.Guid AssignedPositionField;
+        
         private System.DateTime CreatedDateField;
         
         private string EmployeeNameField;
@@ -22,17 +24,29 @@ namespace Telbenia.Dto {
         
         private string LocationCodeField;
         
+        private System.Guid LocationGuidField;
+        
         private int MaxApprovalLevelField;
         
         private decimal PercentCompleteField;
         
         private System.DateTime ScheduledDateField;
         
+        private System.Guid SecondaryPositionField;
+        
         private string TaskDescriptionField;
+        
+        private System.Guid TaskGuidField;
         
         private int TaskIdField;
         
         private string TaskStatusField;
+        
+        private System.Guid TaskStatusGuidField;
+        
+        private System.Guid TaskTypeGuidField;
+        
+        private System.Guid TerminalGuidField;
         
         private string TerminalNameField;
         
@@ -40,6 +54,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool AllowExport {
+            get {
+                return this.AllowExportField;
+            }
             set {
                 this.AllowExportField = value;
             }
@@ -47,6 +64,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ApprovalLevel {
+            get {
+                return this.ApprovalLevelField;
+            }
             set {
                 this.ApprovalLevelField = value;
             }
@@ -54,12 +74,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid AssignedPosition {
+            get {
+                return this.AssignedPositionField;
+            }
             set {
+                this.AssignedPositionField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime CreatedDate {
+            get {
+                return this.CreatedDateField;
+            }
             set {
                 this.CreatedDateField = value;
             }
@@ -67,6 +94,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string EmployeeName {
+            get {
+                return this.EmployeeNameField;
+            }
             set {
                 this.EmployeeNameField = value;
             }
@@ -74,6 +104,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsApproving {
+            get {
+                return this.IsApprovingField;
+            }
             set {
                 this.IsApprovingField = value;
             }
@@ -81,6 +114,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ItemCount {
+            get {
+                return this.ItemCountField;
+            }
             set {
                 this.ItemCountField = value;
             }
@@ -88,6 +124,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string LocationCode {
+            get {
+                return this.LocationCodeField;
+            }
             set {
                 this.LocationCodeField = value;
             }
@@ -95,12 +134,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid LocationGuid {
+            get {
+                return this.LocationGuidField;
+            }
             set {
+                this.LocationGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int MaxApprovalLevel {
+            get {
+                return this.MaxApprovalLevelField;
+            }
             set {
                 this.MaxApprovalLevelField = value;
             }
@@ -108,6 +154,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal PercentComplete {
+            get {
+                return this.PercentCompleteField;
+            }
             set {
                 this.PercentCompleteField = value;
             }
@@ -115,6 +164,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime ScheduledDate {
+            get {
+                return this.ScheduledDateField;
+            }
             set {
                 this.ScheduledDateField = value;
             }
@@ -122,12 +174,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid SecondaryPosition {
+            get {
+                return this.SecondaryPositionField;
+            }
             set {
+                this.SecondaryPositionField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string TaskDescription {
+            get {
+                return this.TaskDescriptionField;
+            }
             set {
                 this.TaskDescriptionField = value;
             }
@@ -135,12 +194,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid TaskGuid {
+            get {
+                return this.TaskGuidField;
+            }
             set {
+                this.TaskGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int TaskId {
+            get {
+                return this.TaskIdField;
+            }
             set {
                 this.TaskIdField = value;
             }
@@ -148,6 +214,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string TaskStatus {
+            get {
+                return this.TaskStatusField;
+            }
             set {
                 this.TaskStatusField = value;
             }
@@ -155,24 +224,39 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid TaskStatusGuid {
+            get {
+                return this.TaskStatusGuidField;
+            }
             set {
+                this.TaskStatusGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid TaskTypeGuid {
+            get {
+                return this.TaskTypeGuidField;
+            }
             set {
+                this.TaskTypeGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid TerminalGuid {
+            get {
+                return this.TerminalGuidField;
+            }
             set {
+                this.TerminalGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string TerminalName {
+            get {
+                return this.TerminalNameField;
+            }
             set {
                 this.TerminalNameField = value;
             }
@@ -180,6 +264,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string TypeDescription {
+            get {
+                return this.TypeDescriptionField;
+            }
             set {
                 this.TypeDescriptionField = value;
             }

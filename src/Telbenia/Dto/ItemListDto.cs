@@ -16,6 +16,10 @@ namespace Telbenia.Dto {
         
         private string AppRateUomNameField;
         
+        private System.Guid ApproverRoleGuidField;
+        
+        private System.Guid BaseItemGuidField;
+        
         private string BookedQtyField;
         
         private bool CannotBeSoldField;
@@ -29,6 +33,8 @@ namespace Telbenia.Dto {
         private int DefaultApplicationUomIdField;
         
         private double DefaultRateField;
+        
+        private System.Guid DefaultValuationMethodField;
         
         private double DensityField;
         
@@ -78,15 +84,25 @@ namespace Telbenia.Dto {
         
         private string ItemAttribute7Field;
         
+        private System.Guid ItemClassGuidField;
+        
+        private System.Guid ItemGuidField;
+        
         private bool ItemPackageBulkField;
+        
+        private System.Guid ItemSubclassGuidField;
         
         private bool ManualPriceAllowedField;
         
         private bool ManualPriceRequiresApprovalField;
         
+        private System.Guid ManufacturerGuidField;
+        
         private string ManufacturerNameField;
         
         private bool NonDiscountableField;
+        
+        private System.Guid OptionalItemGuidField;
         
         private int OptionalItemQuantityField;
         
@@ -128,6 +144,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool AllowZeroPrice {
+            get {
+                return this.AllowZeroPriceField;
+            }
             set {
                 this.AllowZeroPriceField = value;
             }
@@ -135,6 +154,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool AlwaysPromptForPrice {
+            get {
+                return this.AlwaysPromptForPriceField;
+            }
             set {
                 this.AlwaysPromptForPriceField = value;
             }
@@ -142,6 +164,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool AlwaysPromptForQuantity {
+            get {
+                return this.AlwaysPromptForQuantityField;
+            }
             set {
                 this.AlwaysPromptForQuantityField = value;
             }
@@ -149,6 +174,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AppRateUomName {
+            get {
+                return this.AppRateUomNameField;
+            }
             set {
                 this.AppRateUomNameField = value;
             }
@@ -156,18 +184,29 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid ApproverRoleGuid {
+            get {
+                return this.ApproverRoleGuidField;
+            }
             set {
+                this.ApproverRoleGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid BaseItemGuid {
+            get {
+                return this.BaseItemGuidField;
+            }
             set {
+                this.BaseItemGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string BookedQty {
+            get {
+                return this.BookedQtyField;
+            }
             set {
                 this.BookedQtyField = value;
             }
@@ -175,6 +214,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CannotBeSold {
+            get {
+                return this.CannotBeSoldField;
+            }
             set {
                 this.CannotBeSoldField = value;
             }
@@ -182,6 +224,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string CdmsName {
+            get {
+                return this.CdmsNameField;
+            }
             set {
                 this.CdmsNameField = value;
             }
@@ -189,6 +234,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ClassName {
+            get {
+                return this.ClassNameField;
+            }
             set {
                 this.ClassNameField = value;
             }
@@ -196,6 +244,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int DefaultAppUomId {
+            get {
+                return this.DefaultAppUomIdField;
+            }
             set {
                 this.DefaultAppUomIdField = value;
             }
@@ -203,6 +254,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int DefaultApplicationUomId {
+            get {
+                return this.DefaultApplicationUomIdField;
+            }
             set {
                 this.DefaultApplicationUomIdField = value;
             }
@@ -210,6 +264,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public double DefaultRate {
+            get {
+                return this.DefaultRateField;
+            }
             set {
                 this.DefaultRateField = value;
             }
@@ -217,12 +274,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid DefaultValuationMethod {
+            get {
+                return this.DefaultValuationMethodField;
+            }
             set {
+                this.DefaultValuationMethodField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public double Density {
+            get {
+                return this.DensityField;
+            }
             set {
                 this.DensityField = value;
             }
@@ -230,6 +294,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Discontinued {
+            get {
+                return this.DiscontinuedField;
+            }
             set {
                 this.DiscontinuedField = value;
             }
@@ -237,6 +304,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool DoNotCheckDot {
+            get {
+                return this.DoNotCheckDotField;
+            }
             set {
                 this.DoNotCheckDotField = value;
             }
@@ -244,6 +314,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool DoNotInventory {
+            get {
+                return this.DoNotInventoryField;
+            }
             set {
                 this.DoNotInventoryField = value;
             }
@@ -251,6 +324,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Epa {
+            get {
+                return this.EpaField;
+            }
             set {
                 this.EpaField = value;
             }
@@ -258,6 +334,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN {
+            get {
+                return this.GTINField;
+            }
             set {
                 this.GTINField = value;
             }
@@ -265,6 +344,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN2 {
+            get {
+                return this.GTIN2Field;
+            }
             set {
                 this.GTIN2Field = value;
             }
@@ -272,6 +354,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN3 {
+            get {
+                return this.GTIN3Field;
+            }
             set {
                 this.GTIN3Field = value;
             }
@@ -279,6 +364,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN4 {
+            get {
+                return this.GTIN4Field;
+            }
             set {
                 this.GTIN4Field = value;
             }
@@ -286,6 +374,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GTIN5 {
+            get {
+                return this.GTIN5Field;
+            }
             set {
                 this.GTIN5Field = value;
             }
@@ -293,6 +384,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string GroupName {
+            get {
+                return this.GroupNameField;
+            }
             set {
                 this.GroupNameField = value;
             }
@@ -300,6 +394,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string InterfaceCode {
+            get {
+                return this.InterfaceCodeField;
+            }
             set {
                 this.InterfaceCodeField = value;
             }
@@ -307,6 +404,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string InvQty {
+            get {
+                return this.InvQtyField;
+            }
             set {
                 this.InvQtyField = value;
             }
@@ -314,6 +414,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string InvUom {
+            get {
+                return this.InvUomField;
+            }
             set {
                 this.InvUomField = value;
             }
@@ -321,6 +424,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int InvUomId {
+            get {
+                return this.InvUomIdField;
+            }
             set {
                 this.InvUomIdField = value;
             }
@@ -328,6 +434,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public decimal InventoryQuantity {
+            get {
+                return this.InventoryQuantityField;
+            }
             set {
                 this.InventoryQuantityField = value;
             }
@@ -335,6 +444,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsLiquid {
+            get {
+                return this.IsLiquidField;
+            }
             set {
                 this.IsLiquidField = value;
             }
@@ -342,6 +454,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ItemAttribute1 {
+            get {
+                return this.ItemAttribute1Field;
+            }
             set {
                 this.ItemAttribute1Field = value;
             }
@@ -349,6 +464,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ItemAttribute2 {
+            get {
+                return this.ItemAttribute2Field;
+            }
             set {
                 this.ItemAttribute2Field = value;
             }
@@ -356,6 +474,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ItemAttribute3 {
+            get {
+                return this.ItemAttribute3Field;
+            }
             set {
                 this.ItemAttribute3Field = value;
             }
@@ -363,6 +484,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ItemAttribute4 {
+            get {
+                return this.ItemAttribute4Field;
+            }
             set {
                 this.ItemAttribute4Field = value;
             }
@@ -370,6 +494,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ItemAttribute5 {
+            get {
+                return this.ItemAttribute5Field;
+            }
             set {
                 this.ItemAttribute5Field = value;
             }
@@ -377,6 +504,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ItemAttribute6 {
+            get {
+                return this.ItemAttribute6Field;
+            }
             set {
                 this.ItemAttribute6Field = value;
             }
@@ -384,6 +514,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ItemAttribute7 {
+            get {
+                return this.ItemAttribute7Field;
+            }
             set {
                 this.ItemAttribute7Field = value;
             }
@@ -391,18 +524,29 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid ItemClassGuid {
+            get {
+                return this.ItemClassGuidField;
+            }
             set {
+                this.ItemClassGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid ItemGuid {
+            get {
+                return this.ItemGuidField;
+            }
             set {
+                this.ItemGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool ItemPackageBulk {
+            get {
+                return this.ItemPackageBulkField;
+            }
             set {
                 this.ItemPackageBulkField = value;
             }
@@ -410,12 +554,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid ItemSubclassGuid {
+            get {
+                return this.ItemSubclassGuidField;
+            }
             set {
+                this.ItemSubclassGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool ManualPriceAllowed {
+            get {
+                return this.ManualPriceAllowedField;
+            }
             set {
                 this.ManualPriceAllowedField = value;
             }
@@ -423,6 +574,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool ManualPriceRequiresApproval {
+            get {
+                return this.ManualPriceRequiresApprovalField;
+            }
             set {
                 this.ManualPriceRequiresApprovalField = value;
             }
@@ -430,12 +584,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid ManufacturerGuid {
+            get {
+                return this.ManufacturerGuidField;
+            }
             set {
+                this.ManufacturerGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ManufacturerName {
+            get {
+                return this.ManufacturerNameField;
+            }
             set {
                 this.ManufacturerNameField = value;
             }
@@ -443,6 +604,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool NonDiscountable {
+            get {
+                return this.NonDiscountableField;
+            }
             set {
                 this.NonDiscountableField = value;
             }
@@ -450,12 +614,19 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid OptionalItemGuid {
+            get {
+                return this.OptionalItemGuidField;
+            }
             set {
+                this.OptionalItemGuidField = value;
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int OptionalItemQuantity {
+            get {
+                return this.OptionalItemQuantityField;
+            }
             set {
                 this.OptionalItemQuantityField = value;
             }
@@ -463,6 +634,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public double PackSize1 {
+            get {
+                return this.PackSize1Field;
+            }
             set {
                 this.PackSize1Field = value;
             }
@@ -470,6 +644,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public double PackSize2 {
+            get {
+                return this.PackSize2Field;
+            }
             set {
                 this.PackSize2Field = value;
             }
@@ -477,6 +654,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string PackSizeLabel {
+            get {
+                return this.PackSizeLabelField;
+            }
             set {
                 this.PackSizeLabelField = value;
             }
@@ -484,6 +664,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int PackSizeUomId1 {
+            get {
+                return this.PackSizeUomId1Field;
+            }
             set {
                 this.PackSizeUomId1Field = value;
             }
@@ -491,6 +674,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int PackSizeUomId2 {
+            get {
+                return this.PackSizeUomId2Field;
+            }
             set {
                 this.PackSizeUomId2Field = value;
             }
@@ -498,6 +684,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool PriceAdjustmentAllowed {
+            get {
+                return this.PriceAdjustmentAllowedField;
+            }
             set {
                 this.PriceAdjustmentAllowedField = value;
             }
@@ -505,6 +694,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int PricePerUomId {
+            get {
+                return this.PricePerUomIdField;
+            }
             set {
                 this.PricePerUomIdField = value;
             }
@@ -512,6 +704,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string PriceUom {
+            get {
+                return this.PriceUomField;
+            }
             set {
                 this.PriceUomField = value;
             }
@@ -519,6 +714,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool ProductAssembly {
+            get {
+                return this.ProductAssemblyField;
+            }
             set {
                 this.ProductAssemblyField = value;
             }
@@ -526,6 +724,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ProductId {
+            get {
+                return this.ProductIdField;
+            }
             set {
                 this.ProductIdField = value;
             }
@@ -533,6 +734,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ProductName {
+            get {
+                return this.ProductNameField;
+            }
             set {
                 this.ProductNameField = value;
             }
@@ -540,6 +744,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool RequireDescription {
+            get {
+                return this.RequireDescriptionField;
+            }
             set {
                 this.RequireDescriptionField = value;
             }
@@ -547,6 +754,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool RestrictedUse {
+            get {
+                return this.RestrictedUseField;
+            }
             set {
                 this.RestrictedUseField = value;
             }
@@ -554,6 +764,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool SafRequired {
+            get {
+                return this.SafRequiredField;
+            }
             set {
                 this.SafRequiredField = value;
             }
@@ -561,6 +774,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool SignatureRequired {
+            get {
+                return this.SignatureRequiredField;
+            }
             set {
                 this.SignatureRequiredField = value;
             }
@@ -568,6 +784,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Taxable {
+            get {
+                return this.TaxableField;
+            }
             set {
                 this.TaxableField = value;
             }
@@ -575,6 +794,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string VendorSku {
+            get {
+                return this.VendorSkuField;
+            }
             set {
                 this.VendorSkuField = value;
             }
@@ -582,6 +804,9 @@ namespace Telbenia.Dto {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool Visible {
+            get {
+                return this.VisibleField;
+            }
             set {
                 this.VisibleField = value;
             }

@@ -61,7 +61,7 @@ namespace Telbenia.Dto {
 
         private bool RebillField;
 
-        private char ShipToNameField;
+        private string ShipToNameField;
 
         private string SplitNotesField;
 
@@ -386,7 +386,7 @@ namespace Telbenia.Dto {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public char ShipToName {
+        public string ShipToName {
             get {
                 return this.ShipToNameField;
             }
