@@ -10,7 +10,7 @@ namespace Aurora_iOS
 	public class Location
 	{
 		private nint id;
-		private string humanId, locationGuid, name, address, city, state, zipCode, phoneNumber, faxNumber, email;
+		private string humanId, locationGuid, name, address, city, state, zipCode, phoneNumber, faxNumber, email, notes;
 		private bool agronomy, grain, energy, feed, agAviation, aStop;
 		private string coordinates;
 		private bool done;
@@ -107,7 +107,7 @@ namespace Aurora_iOS
 		}
 		public string Notes { //Notes for this location
 			set {
-				this.name = value;
+				this.notes = value;
 			}
 		}
 		public bool Done {

@@ -46,6 +46,7 @@ namespace Aurora_iOS
         {
             base.ViewDidLoad();
 
+            navbar = NavigationBar;
             navbar.BringSubviewToFront(navbar);
 
             nfloat width = UIScreen.MainScreen.Bounds.Width;

@@ -11,6 +11,7 @@ namespace Aurora_iOS
     {
         string selectedValue;
         public string SelectedValue{
+            get { return selectedValue; }
             set { selectedValue = value; }
         }
     }
@@ -33,8 +34,8 @@ namespace Aurora_iOS
             EventHandler handler = PickerChanged;
             if (handler != null)
             {
-                // Handlers receive no row or value.
-                handler(this, EventArgs.Empty);
+                // Handlers receive the selected row's value.
+                handler(this, new PickerChangedEventArgs { SelectedValue = values[(int)row] });
             }
         }
     }
