@@ -13,6 +13,7 @@ namespace Aurora_iOS
     {
         public SplitViewController splitView;
         public TelbeniaHandheldManagerClient _client;
+        UIAlertController loadingAlert;
 
         public AccountHomePageController (IntPtr handle) : base (handle)
         {
@@ -50,10 +51,10 @@ namespace Aurora_iOS
             {
                 InvokeOnMainThread(new Action(() =>
                 {
-                    var alert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
+                    var alert = loadingAlert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
                     PresentViewController(alert, true, () =>
                     {
-                        Task.Delay(3000).ContinueWith(d => DismissViewController(true, null));
+                        Task.Delay(3000).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                     });
                 }));
             });
@@ -71,6 +72,7 @@ namespace Aurora_iOS
             {
                 UIAlertController okAlertController = UIAlertController.Create("Error", balancesData.Error.ToString(), UIAlertControllerStyle.Alert);
                 okAlertController.AddAction(UIAlertAction.Create("Ok", UIAlertActionStyle.Default, null));
+                loadingAlert?.DismissViewController(false, null);
                 PresentViewController(okAlertController, true, null);
 
             }            

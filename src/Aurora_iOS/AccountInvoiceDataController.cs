@@ -18,6 +18,7 @@ namespace Aurora_iOS
         public TelbeniaInvoiceListDto selectedInvoice;
         public List<TelbeniaInvoiceItemDto> invoiceItemsList;
         public TelbeniaHandheldManagerClient _client;
+        UIAlertController loadingAlert;
 
         public AccountInvoiceDataController(IntPtr handle) : base(handle)
         {
@@ -46,10 +47,10 @@ namespace Aurora_iOS
                 {
                     InvokeOnMainThread(new Action(() =>
                     {
-                        var alert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
+                        var alert = loadingAlert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
                         PresentViewController(alert, true, () =>
                         {
-                            Task.Delay(3000).ContinueWith(d => DismissViewController(true, null));
+                            Task.Delay(3000).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                         });
                     }));
                 });
@@ -66,6 +67,7 @@ namespace Aurora_iOS
             {
                 UIAlertController okAlertController = UIAlertController.Create("Error", invoiceData.Error.ToString(), UIAlertControllerStyle.Alert);
                 okAlertController.AddAction(UIAlertAction.Create("Ok", UIAlertActionStyle.Default, null));
+                loadingAlert?.DismissViewController(false, null);
                 PresentViewController(okAlertController, true, null);
 
             }            
@@ -100,6 +102,7 @@ namespace Aurora_iOS
 
                     UIAlertController okAlertController = UIAlertController.Create("Invalid Invoice", "No Invoice was found", UIAlertControllerStyle.Alert);
                     okAlertController.AddAction(UIAlertAction.Create("Ok", UIAlertActionStyle.Default, null));
+                    loadingAlert?.DismissViewController(false, null);
                     PresentViewController(okAlertController, true, null);
                 }
                

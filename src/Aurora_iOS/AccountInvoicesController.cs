@@ -15,6 +15,7 @@ namespace Aurora_iOS
     {
         public SplitViewController splitView;
         public TelbeniaHandheldManagerClient _client;
+        UIAlertController loadingAlert;
         public List<TelbeniaInvoiceListDto> invoicesList;
         public int selectedPage;
         public int invoicesPerPage;
@@ -43,7 +44,7 @@ namespace Aurora_iOS
             //only if we're not in the middle of doing any usual stuff do we inc or dec the page
             if (!pageIncrementing && !pageDecrementing)
             {
-                if (selectedPage < (invoicesList.Count / invoicesPerPage))
+                if (invoicesList != null && selectedPage < ((invoicesList.Count - 1) / invoicesPerPage))
                 {
                     pageIncrementing = true;
                     selectedPage++;
@@ -83,10 +84,10 @@ namespace Aurora_iOS
             {
                 InvokeOnMainThread(new Action(() =>
                 {
-                    var alert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
+                    var alert = loadingAlert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
                     PresentViewController(alert, true, () =>
                     {
-                        Task.Delay(3000).ContinueWith(d => DismissViewController(true, null));
+                        Task.Delay(3000).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                     });
                 }));
             });
@@ -100,7 +101,7 @@ namespace Aurora_iOS
                 PresentViewController(alert, true, () =>
                 {
                     UpdateInvoiceList();
-                    Task.Delay(3000).ContinueWith(d => DismissViewController(true, null));
+                    Task.Delay(3000).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                 });
             }));
         }
@@ -111,8 +112,10 @@ namespace Aurora_iOS
             {
                 UIAlertController okAlertController = UIAlertController.Create("Error", invoiceData.Error.ToString(), UIAlertControllerStyle.Alert);
                 okAlertController.AddAction(UIAlertAction.Create("Ok", UIAlertActionStyle.Default, null));
+                loadingAlert?.DismissViewController(false, null);
                 PresentViewController(okAlertController, true, null);
-                LoadingTask.Dispose();
+                if (LoadingTask.IsCompleted)
+                    LoadingTask.Dispose();
 
             }
             //if we returned successfully, update the invoice list
@@ -128,7 +131,7 @@ namespace Aurora_iOS
         public void UpdateInvoiceList()
         {
             //set the page number to be displayed
-            int maxPages = (invoicesList.Count / invoicesPerPage + 1);
+            int maxPages = ((invoicesList.Count - 1) / invoicesPerPage + 1);
             InvPageTxt.Text = "(" + (selectedPage + 1) + "/" + maxPages + ")";
 
             decimal totalInv = 0;
@@ -154,7 +157,8 @@ namespace Aurora_iOS
             pageIncrementing = false;
             pageDecrementing = false;
 
-            LoadingTask.Dispose();
+            if (LoadingTask.IsCompleted)
+                LoadingTask.Dispose();
         }
 
         [Outlet]

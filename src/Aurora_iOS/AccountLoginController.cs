@@ -17,6 +17,7 @@ namespace Aurora_iOS
         public static readonly EndpointAddress DemoEndPoint = new EndpointAddress("http://mobile-service.example:1389/demomobileservice/mobileservice.svc");
 
         public TelbeniaHandheldManagerClient _client;
+        UIAlertController loadingAlert;
         public Database DB;
         private bool SHORTCUT_LOGIN = false;
         public SplitViewController splitView;
@@ -80,7 +81,7 @@ namespace Aurora_iOS
                     var alert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
                     PresentViewController(alert, true, () =>
                     {
-                        Task.Delay(3000).ContinueWith(d => DismissViewController(true, null));
+                        Task.Delay(3000).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                     });
                 }));
             }
@@ -97,10 +98,10 @@ namespace Aurora_iOS
                 {
                     InvokeOnMainThread(new Action(() =>
                     {
-                        var alert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
+                        var alert = loadingAlert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
                         PresentViewController(alert, true, () =>
                         {
-                            Task.Delay(3000).ContinueWith(d => DismissViewController(true, null));
+                            Task.Delay(3000).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                         });
                     }));
                 });
@@ -125,6 +126,7 @@ namespace Aurora_iOS
             {
                 UIAlertController okAlertController = UIAlertController.Create("Error", getCustomerLoginData.Error.ToString(), UIAlertControllerStyle.Alert);
                 okAlertController.AddAction(UIAlertAction.Create("Ok", UIAlertActionStyle.Default, null));
+                loadingAlert?.DismissViewController(false, null);
                 PresentViewController(okAlertController, true, null);                
                 success = -1;
             }
@@ -166,7 +168,7 @@ namespace Aurora_iOS
                 var alert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
                 PresentViewController(alert, true, () =>
                 {
-                    Task.Delay(3000).ContinueWith(d => DismissViewController(true, null));
+                    Task.Delay(3000).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                 });
 
                 //set the splitview controller control to direct us to the account homepage                

@@ -17,6 +17,7 @@ namespace Aurora_iOS
     {
         public SplitViewController splitView;
         public TelbeniaHandheldManagerClient _client;
+        UIAlertController loadingAlert;
         private List<byte> documentFile;
         private long fileStreamIndex;
         private static long maxPacketSize;
@@ -48,6 +49,9 @@ namespace Aurora_iOS
             fileStreamIndex = 0;
             maxPacketSize = 50000;
 
+            //a download still running for an earlier visit must not add to this one
+            if (_client != null)
+                _client.GetFileStreamStorageCompleted -= ClientOnGetFileStreamStorageCompleted;
             _client = new Aurora_iOS.XGMobileService.TelbeniaHandheldManagerClient();
             _client.GetFileStreamStorageCompleted += ClientOnGetFileStreamStorageCompleted;
             _client.GetFileStreamStorageAsync(splitView.CustomerName, splitView.Login, splitView.StatementReportGuid, fileStreamIndex, maxPacketSize);
@@ -59,10 +63,10 @@ namespace Aurora_iOS
             {
                 InvokeOnMainThread(new Action(() =>
                 {
-                    var alert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
+                    var alert = loadingAlert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
                     PresentViewController(alert, true, () =>
                     {
-                        Task.Delay(1500).ContinueWith(d => DismissViewController(true, null));
+                        Task.Delay(1500).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                     });
                 }));
             });
@@ -73,10 +77,12 @@ namespace Aurora_iOS
         {
             if (statementFileData.Error != null)
             {
-                LoadingTask.Dispose();
+                if (LoadingTask.IsCompleted)
+                    LoadingTask.Dispose();
 
                 UIAlertController okAlertController = UIAlertController.Create("Error", statementFileData.Error.ToString(), UIAlertControllerStyle.Alert);
                 okAlertController.AddAction(UIAlertAction.Create("Ok", UIAlertActionStyle.Default, null));
+                loadingAlert?.DismissViewController(false, null);
                 PresentViewController(okAlertController, true, null);
                 
             }
@@ -110,7 +116,8 @@ namespace Aurora_iOS
                     //if we've reached this stage successfully, load webview with file                    
                     InvokeOnMainThread(() => WebView.LoadData(fileData, "application/pdf", null, NSBundle.MainBundle.BundleUrl));
 
-                    LoadingTask.Dispose();
+                    if (LoadingTask.IsCompleted)
+                        LoadingTask.Dispose();
 
                 }
             }

@@ -14,6 +14,7 @@ namespace Aurora_iOS
     {
         public SplitViewController splitView;
         public TelbeniaHandheldManagerClient _client;
+        UIAlertController loadingAlert;
         public List<SimpleStatementDto> statementsList;
         Task LoadingTask { set; get; }
 
@@ -42,11 +43,11 @@ namespace Aurora_iOS
             {
                 InvokeOnMainThread(new Action(() =>
                 {
-                    var alert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
+                    var alert = loadingAlert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
                     
                     PresentViewController(alert, true, () =>
                     {
-                        Task.Delay(3000).ContinueWith(d => DismissViewController(true, null));
+                        Task.Delay(3000).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                     });
                 }));
             });
@@ -56,9 +57,11 @@ namespace Aurora_iOS
         {
             if (statementData.Error != null)
             {
-                LoadingTask.Dispose();
+                if (LoadingTask.IsCompleted)
+                    LoadingTask.Dispose();
                 UIAlertController okAlertController = UIAlertController.Create("Error", statementData.Error.ToString(), UIAlertControllerStyle.Alert);
                 okAlertController.AddAction(UIAlertAction.Create("Ok", UIAlertActionStyle.Default, null));
+                loadingAlert?.DismissViewController(false, null);
                 PresentViewController(okAlertController, true, null);
 
             }
@@ -78,7 +81,8 @@ namespace Aurora_iOS
             var cellWidth = (ParentViewController as AccountStatementsController).ChildSideBarWidth;
             StatementListTableView.ReloadData();
 
-            LoadingTask.Dispose();
+            if (LoadingTask.IsCompleted)
+                LoadingTask.Dispose();
         }
 
         [Outlet]

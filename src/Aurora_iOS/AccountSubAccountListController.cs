@@ -14,6 +14,7 @@ namespace Aurora_iOS
     {
         public SplitViewController splitView;
         public TelbeniaHandheldManagerClient _client;        
+        UIAlertController loadingAlert;
         public List<TelbeniaInvoiceListDto> invoicesList;
         Task LoadingTask { set; get; }
 
@@ -40,10 +41,10 @@ namespace Aurora_iOS
             {
                 InvokeOnMainThread(new Action(() =>
                 {
-                    var alert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
+                    var alert = loadingAlert = UIAlertController.Create(string.Empty, msg, UIAlertControllerStyle.Alert);
                     PresentViewController(alert, true, () =>
                     {
-                        Task.Delay(3000).ContinueWith(d => DismissViewController(true, null));
+                        Task.Delay(3000).ContinueWith(d => InvokeOnMainThread(() => alert.DismissViewController(true, null)));
                     });
                 }));
             });
@@ -53,9 +54,11 @@ namespace Aurora_iOS
         {
             if (invoiceData.Error != null)
             {
-                LoadingTask.Dispose();
+                if (LoadingTask.IsCompleted)
+                    LoadingTask.Dispose();
                 UIAlertController okAlertController = UIAlertController.Create("Error", invoiceData.Error.ToString(), UIAlertControllerStyle.Alert);
                 okAlertController.AddAction(UIAlertAction.Create("Ok", UIAlertActionStyle.Default, null));
+                loadingAlert?.DismissViewController(false, null);
                 PresentViewController(okAlertController, true, null);
             }
             //if we returned successfully, update the invoice list
@@ -84,7 +87,8 @@ namespace Aurora_iOS
 
             InvoiceListTable.ReloadData();
 
-            LoadingTask.Dispose();
+            if (LoadingTask.IsCompleted)
+                LoadingTask.Dispose();
         }
 
         [Outlet]

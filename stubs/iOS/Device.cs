@@ -100,7 +100,7 @@ namespace UIKit
         {
             lock (Screen)
             {
-                var alert = alerts.FindLastIndex(a => a.Key == controller);
+                var alert = alerts.FindLastIndex(a => a.Key == controller || a.Value == controller);
                 if (alert >= 0)
                 {
                     alerts.RemoveAt(alert);

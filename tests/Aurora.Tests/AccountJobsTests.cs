@@ -102,7 +102,8 @@ namespace Aurora.Tests
         [Fact]
         public void Invoices_ShowFiftyToAPageWithThePagesTotals()
         {
-            var screens = Login("alice", "alice2026", "tab 1", "wait 2", "show", "tap NextInvPage", "show", "tap PrevInvPage", "show");
+            // a tap on next before the invoices have come does nothing
+            var screens = Login("alice", "alice2026", "tab 1", "tap NextInvPage", "wait 2", "show", "tap NextInvPage", "show", "tap PrevInvPage", "show");
             Assert.Contains("    BalanceTxt: $128673.53\n    InvoiceListTable (50 rows)\n      | 1001   01/05/2026   $498.75   $0.00\n", screens[0]);
             Assert.Contains("      | 1050   09/07/2026   $351.03   $351.03\n    InvPageTxt: (1/2)\n", screens[0]);
             Assert.Contains("    TotalTxt: $823505.30", screens[0]);
@@ -152,11 +153,14 @@ namespace Aurora.Tests
         [Fact]
         public void Statement_DownloadsThePdfInPackets_AndASecondOneLoadsAfterReturn()
         {
+            // the last statement is left and opened again before its download has ended
             var screens = Login("alice", "alice2026", "tab 3", "wait 2", "select StatementListTableView 0", "wait 3", "show",
-                "tap ReturnBtn", "wait 2", "show", "select StatementListTableView 1", "wait 3", "show");
+                "tap ReturnBtn", "wait 2", "show", "select StatementListTableView 1", "wait 3", "show",
+                "tap ReturnBtn", "select StatementListTableView 0", "tap ReturnBtn", "select StatementListTableView 0", "wait 3", "show");
             Assert.EndsWith("      WebView: application/pdf, 123401 bytes, sha256 " + Sha256("alice-2026-10.pdf") + "\n", screens[0]);
             Assert.StartsWith("UITabBarController\n  AccountStatementsController", screens[1]);
             Assert.EndsWith("      WebView: application/pdf, 666 bytes, sha256 " + Sha256("alice-2026-11.pdf") + "\n", screens[2]);
+            Assert.Equal(screens[0], screens[3]);
         }
 
         static string Sha256(string statement)
