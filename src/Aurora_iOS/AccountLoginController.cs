@@ -172,7 +172,7 @@ namespace Aurora_iOS
                 });
 
                 //set the splitview controller control to direct us to the account homepage                
-                splitView.PresentViewController(splitView.HomePageecControl, false, null);
+                splitView.PresentViewController(splitView.HomePageControl, false, null);
                 
             })); 
             

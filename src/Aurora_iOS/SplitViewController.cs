@@ -10,7 +10,7 @@ namespace Aurora_iOS
     public class SplitViewController : UIViewController
     {
         public AccountLoginController LoginControl;
-        public UITabBarController HomePageecControl;
+        public UITabBarController HomePageControl;
         public PortalAccountListDto CustomerLogin;
         public bool PersonnelOpen;
 
@@ -38,12 +38,12 @@ namespace Aurora_iOS
         {
             //the login screen is embedded; the home page (with its tabs) and the detail pages come from the storyboard
             LoginControl = (AccountLoginController)ChildViewControllers[0];
-            HomePageecControl = (UITabBarController)Storyboard.InstantiateViewController("HomePageecControl");
+            HomePageControl = (UITabBarController)Storyboard.InstantiateViewController("HomePageControl");
             LoginControl.InvoiceDataController = (UINavigationController)Storyboard.InstantiateViewController("InvoiceDataController");
             LoginControl.StatementViewController = (UINavigationController)Storyboard.InstantiateViewController("StatementViewController");
 
             //hand ourselves to every account page before it shows
-            var tabs = HomePageecControl.ViewControllers;
+            var tabs = HomePageControl.ViewControllers;
             LoginControl.Init(this);
             ((AccountHomePageController)tabs[0]).Init(this);
             ((AccountInvoicesController)tabs[1]).Init(this);
