@@ -118,7 +118,7 @@ namespace Aurora_iOS
 
         }
 
-        public void ClientOnGetCustomerByLoginCompleted(object butt, GetMobileCustomerByLoginCompletedEventArgs getCustomerLoginData)
+        public void ClientOnGetCustomerByLoginCompleted(object sender, GetMobileCustomerByLoginCompletedEventArgs getCustomerLoginData)
         {
             int success;
             
