@@ -15,10 +15,10 @@ namespace Aurora_iOS
         protected string CellType = "";        
         public nfloat cellWidth;
 
-        public AccountListSource(SplitViewController spltControl)
+        public AccountListSource(SplitViewController split)
         {
             cellIdentifier = "AccountSidebarCell";
-            splitControl = spltControl;
+            splitControl = split;
         }
 
         public void SetCellType(string type)

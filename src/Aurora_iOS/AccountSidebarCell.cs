@@ -33,12 +33,12 @@ namespace Aurora_iOS
 
 
                 UIView separator = new UIView(new CGRect(0f, CellHeight - 1f, cellWidth, 2f));
-                UIView layerr = new UIView(new CGRect(0, -1, cellWidth, 2));
+                UIView topSeparator = new UIView(new CGRect(0, -1, cellWidth, 2));
 
-                layerr.BackgroundColor = UIColor.FromRGBA(236, 0, 140, 0.2f);
+                topSeparator.BackgroundColor = UIColor.FromRGBA(236, 0, 140, 0.2f);
                 separator.BackgroundColor = UIColor.FromRGBA(236, 0, 140, 0.2f);
                 this.ContentView.AddSubview(separator);
-                this.ContentView.AddSubview(layerr);
+                this.ContentView.AddSubview(topSeparator);
 
                 var myLabel = new UILabel();
 
