@@ -212,14 +212,10 @@ namespace Aurora_iOS
 
             TransactionDisplayController transactionDisplayCtrl = new TransactionDisplayController(invoiceDataCtrl);
 
-            UIModalPresentationStyle popoverStyle;
-            popoverStyle = UIModalPresentationStyle.FormSheet;
-            transactionDisplayCtrl.ModalPresentationStyle = popoverStyle;
+            transactionDisplayCtrl.ModalPresentationStyle = UIModalPresentationStyle.FormSheet;
             transactionDisplayCtrl.PreferredContentSize = new CGSize(400, 100);
 
-            UIModalTransitionStyle popoverTransitionStyle;
-            popoverTransitionStyle = UIModalTransitionStyle.CoverVertical;
-            transactionDisplayCtrl.ModalTransitionStyle = popoverTransitionStyle;
+            transactionDisplayCtrl.ModalTransitionStyle = UIModalTransitionStyle.CoverVertical;
             transactionDisplayCtrl.View.Layer.CornerRadius = 30;
             
             invoiceDataCtrl.PresentViewController(transactionDisplayCtrl, true, null);

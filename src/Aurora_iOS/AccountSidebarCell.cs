@@ -40,9 +40,7 @@ namespace Aurora_iOS
                 this.ContentView.AddSubview(separator);
                 this.ContentView.AddSubview(topSeparator);
 
-                var myLabel = new UILabel();
-
-                myLabel = new UILabel()
+                var myLabel = new UILabel()
                 {
                     Frame = new CGRect(0, 20, cellWidth, cellWidth / 3 + 10),
                     Font = UIFont.SystemFontOfSize(cellWidth / 8),
