@@ -144,17 +144,13 @@ namespace Aurora_iOS
             // at fontSize.
             viewRect = new CGRect(0, 0, longestWidth + padding, totalHeight);
 
-            UIColor fillColor = UIColor.Clear;
+            UIColor.Clear.SetFill();
 
-            fillColor.SetFill();
-
-            NSString tempString = new NSString();
             UIFont font = UIFont.FromName("Helvetica", fontSize);
 
             if(nameString != null)
             {
-                tempString = nameString;
-                tempString.DrawString(viewRect, font, UILineBreakMode.WordWrap, UITextAlignment.Left);
+                nameString.DrawString(viewRect, font, UILineBreakMode.WordWrap, UITextAlignment.Left);
             }
         }
     }
@@ -178,9 +174,7 @@ namespace Aurora_iOS
 
         public override void Draw(CGRect rect)
         {
-            UIColor fillColor = UIColor.White;
-
-            fillColor.SetFill();
+            UIColor.White.SetFill();
         }
     }
 }

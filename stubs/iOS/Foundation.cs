@@ -80,24 +80,11 @@ namespace Foundation
 
     public class NSString : NSObject
     {
-        readonly string value;
-
-        public NSString() : this("")
-        {
-        }
-
-        public NSString(string value)
-        {
-            this.value = value;
-        }
-
         // nothing is drawn here: the size that the text would take is all that is given back
         public CGSize DrawString(CGRect rect, UIFont font, UILineBreakMode mode, UITextAlignment alignment)
         {
             return new CGSize(rect.Width, rect.Height);
         }
-
-        public override string ToString() => value;
     }
 
     public class NSIndexPath : NSObject
