@@ -30,7 +30,6 @@ namespace Aurora_iOS
 
         public override void ViewWillAppear(bool animated)
         {
-            var cellWidth = (ParentViewController as AccountStatementsController).ChildSideBarWidth;
             StatementListTableView.Source = new StatementListSource(this);
                         
             _client = new Aurora_iOS.XGMobileService.TelbeniaHandheldManagerClient();
@@ -78,7 +77,6 @@ namespace Aurora_iOS
         {
             //set the user name
             AccountName.Text = splitView.CustomerName;
-            var cellWidth = (ParentViewController as AccountStatementsController).ChildSideBarWidth;
             StatementListTableView.ReloadData();
 
             if (LoadingTask.IsCompleted)

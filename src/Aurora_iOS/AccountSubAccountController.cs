@@ -11,10 +11,5 @@ namespace Aurora_iOS
         public AccountSubAccountController(IntPtr handle) : base(handle)
         {
         }
-
-        public nfloat ChildSideBarWidth
-        {
-            get { return View.Bounds.Width; }
-        }
     }
 }

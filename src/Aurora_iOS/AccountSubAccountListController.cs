@@ -30,8 +30,6 @@ namespace Aurora_iOS
 
         public override void ViewWillAppear(bool animated)
         {
-            var cellWidth = (ParentViewController as AccountSubAccountController).ChildSideBarWidth;
-                        
             _client = new Aurora_iOS.XGMobileService.TelbeniaHandheldManagerClient();
             _client.GetInvoiceListCompleted += ClientOnGetInvoiceListCompleted;
             _client.GetInvoiceListAsync(splitView.CustomerName, splitView.Login);
