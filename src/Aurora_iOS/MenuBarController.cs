@@ -51,8 +51,7 @@ namespace Aurora_iOS
 
             nfloat width = UIScreen.MainScreen.Bounds.Width;
 
-            CGRect navrect = new CGRect(0, 0, width, 25);
-            navbar.Frame = navrect;
+            navbar.Frame = new CGRect(0, 0, width, 25);
 
             ActiveView = SubviewPanel.Subviews[0];
         }
